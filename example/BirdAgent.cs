@@ -6,7 +6,8 @@ using Behave.Runtime;
 /// <summary>
 /// Stands in for the game's bird, which the engine hands its tree as the agent: the bird's state, the
 /// game clock and a handler for each action and decorator of the library. Each handler adds its name,
-/// and its float parameter where it has one, to the tick's line.
+/// and its float parameter where it has one, to the tick's line. The bird checks the ground when an
+/// IfGrounded guard starts, so a walk or flight begun on the ground runs to its end.
 /// </summary>
 class BirdAgent : IAgent
 {
@@ -34,7 +35,9 @@ class BirdAgent : IAgent
 
 	public BehaveResult TickIfNotFlyingDecorator(Tree sender) { return Note("IfNotFlying", If(!Flying)); }
 
-	public BehaveResult TickIfGroundedDecorator(Tree sender) { return Note("IfGrounded", If(!Flying)); }
+	public BehaveResult InitIfGroundedDecorator(Tree sender) { return If(!Flying); }
+
+	public BehaveResult TickIfGroundedDecorator(Tree sender) { return Note("IfGrounded", BehaveResult.Success); }
 
 	public BehaveResult TickIfFlyingDecorator(Tree sender) { return Note("IfFlying", If(Flying)); }
 
