@@ -22,7 +22,7 @@ public static class BLBehaviourLibraryByrds
 	/// </summary>
 	static readonly string[][] Components =
 	{
-		new[] { "Wait", "Sequence", "FLYING.SummonerAI", "Sequence", "WhileAlive", "FLYING.OrganismAI", "WhilePlayerNotInRange 12", "Sequence", "IfNotFlying", "IfRandom 0.2", "FLYING.OrganismAI", "FLYING.RavenWalkingAI", "IfGrounded", "Stop", "WhilePlayerInRange 12", "Sequence", "FLYING.RavenFlyingAI", "IfGrounded" },
+		new[] { "Stop", "Sequence", "FLYING.SummonerAI", "Sequence", "WhileAlive", "FLYING.OrganismAI", "WhilePlayerNotInRange 12", "Sequence", "IfNotFlying", "IfRandom 0.2", "FLYING.OrganismAI", "FLYING.RavenWalkingAI", "IfGrounded", "Stop", "WhilePlayerInRange 12", "Sequence", "FLYING.RavenFlyingAI", "IfGrounded" },
 		new[] { "Sequence", "DieEffect", "NotifyDeath", "AdjustExperience", "Destroy" },
 		new[] { "StartAnimation" },
 		Walking,

@@ -2,7 +2,7 @@ using Behave.Runtime;
 using Tree = Behave.Runtime.Tree;
 
 /// <summary>
-/// The node methods of FLYING.RavenBehaviour. Node 1 is the root; node 0 is reached from no node.
+/// The node methods of FLYING.RavenBehaviour. Node 1 is the root; node 10 is reached from no node.
 /// </summary>
 public partial class BTBehaviourLibraryByrdsC0T0 : Tree
 {
@@ -233,7 +233,7 @@ public partial class BTBehaviourLibraryByrdsC0T0 : Tree
 		sender.LastTickedDecorator = 22;
 		if (result == BehaveResult.Success)
 		{
-			result = Tick10(agent, sender, data);
+			result = Tick0(agent, sender, data);
 			if (result == BehaveResult.Running) init9 = false; else Reset9(agent, sender, data);
 			return result;
 		}
@@ -242,7 +242,7 @@ public partial class BTBehaviourLibraryByrdsC0T0 : Tree
 			Reset9(agent, sender, data);
 			return BehaveResult.Success;
 		}
-		if (Tick10(agent, sender, data) != BehaveResult.Running) Reset10(agent, sender, data);
+		if (Tick0(agent, sender, data) != BehaveResult.Running) Reset0(agent, sender, data);
 		init9 = false;
 		return BehaveResult.Running;
 	}
@@ -252,8 +252,27 @@ public partial class BTBehaviourLibraryByrdsC0T0 : Tree
 		if (!rst9) return;
 		init9 = true;
 		sender.ResetAgent(agent, 22, sender, string.Empty, 0.2f, data);
-		Reset10(agent, sender, data);
+		Reset0(agent, sender, data);
 		rst9 = false;
+	}
+
+	BehaveResult Tick0(IAgent agent, Tree sender, object data)
+	{
+		rst0 = true;
+		SetActiveComponent(0);
+		BehaveResult result = sender.TickAgent(agent, 11, init0, sender, string.Empty, 0f, data);
+		sender.LastTickedAction = 11;
+		init0 = result != BehaveResult.Running;
+		if (result != BehaveResult.Running) Reset0(agent, sender, data);
+		return result;
+	}
+
+	void Reset0(IAgent agent, Tree sender, object data)
+	{
+		if (!rst0) return;
+		init0 = true;
+		sender.ResetAgent(agent, 11, sender, string.Empty, 0f, data);
+		rst0 = false;
 	}
 
 	BehaveResult Tick10(IAgent agent, Tree sender, object data)

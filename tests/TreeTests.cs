@@ -77,7 +77,7 @@ public class TreeTests
 			"WhileAlive, WhilePlayerNotInRange 12, IfNotFlying, StartAnimation: Running",
 			"WhileAlive, WhilePlayerNotInRange 12, IfGrounded, WalkRandomDir: Running",
 			"WhileAlive, WhilePlayerNotInRange 12, IfGrounded, Init Duration 2, Duration 2, Wait: Running",
-			"WhileAlive, WhilePlayerNotInRange 12, IfRandom 0.2, StartAnimation, Reset IfRandom 0.2: Running",
+			"WhileAlive, WhilePlayerNotInRange 12, IfRandom 0.2, Stop, Reset IfRandom 0.2: Running",
 		}, Ticks(raven, agent, 4));
 		agent.Answers["WhilePlayerNotInRange"] = BehaveResult.Failure;
 		agent.Answers["WhilePlayerInRange"] = BehaveResult.Running;
@@ -186,7 +186,7 @@ public class TreeTests
 			"WhileAlive, WhilePlayerNotInRange 12, IfGrounded, Init Duration 2, Duration 2, Wait: Running",
 			"WhileAlive, WhilePlayerNotInRange 12, IfGrounded, Duration 2, Wait: Running",
 			"WhileAlive, WhilePlayerNotInRange 12, IfGrounded, Duration 2: Running",
-			"WhileAlive, WhilePlayerNotInRange 12, IfRandom 0.2, StartAnimation, Reset IfRandom 0.2: Running",
+			"WhileAlive, WhilePlayerNotInRange 12, IfRandom 0.2, Stop, Reset IfRandom 0.2: Running",
 			"WhileAlive, WhilePlayerNotInRange 12, IfNotFlying, StartAnimation: Running",
 			"WhileAlive, WhilePlayerNotInRange 12, IfGrounded, WalkRandomDir: Running",
 			"WhileAlive, WhilePlayerNotInRange 12, IfGrounded, Init Duration 2, Duration 2: Running",
