@@ -202,8 +202,6 @@ public partial class BTBehaviourLibraryByrdsC0T9 : Behave.Runtime.Tree {
 								case Behave.Runtime.BehaveResult.Failure: Reset0( agent, sender, data); return Behave.Runtime.BehaveResult.Failure;
 									default: return Behave.Runtime.BehaveResult.Running;
 							}
-
-							break;
 						}
 						case 1: {
 							switch (Tick16(agent, sender, data)) {
@@ -211,8 +209,6 @@ public partial class BTBehaviourLibraryByrdsC0T9 : Behave.Runtime.Tree {
 								case Behave.Runtime.BehaveResult.Failure: Reset0( agent, sender, data); return Behave.Runtime.BehaveResult.Failure;
 									default: return Behave.Runtime.BehaveResult.Running;
 							}
-
-							break;
 						}
 
 					}
@@ -247,7 +243,7 @@ public partial class BTBehaviourLibraryByrdsC0T9 : Behave.Runtime.Tree {
 					SetActiveComponent(1);
 					// The id, the empty string and the float passed here must match those in
 					// Reset1's ResetAgent call. Both calls must name the same decorator instance.
-					Behave.Runtime.BehaveResult result = sender.TickAgent(agent, (int) 15, init1, sender, (string) string.Empty, 0f, data);
+					Behave.Runtime.BehaveResult result = sender.TickAgent(agent, 15, init1, sender, string.Empty, 0f, data);
 					// Stored on the tree after every tick, so that code outside this node can see
 					// which decorator was evaluated last.
 					sender.LastTickedDecorator = 15;
@@ -261,8 +257,6 @@ public partial class BTBehaviourLibraryByrdsC0T9 : Behave.Runtime.Tree {
 								// true.
 								default: init1 = false; return Behave.Runtime.BehaveResult.Running;
 							}
-
-							break;
 						}
 						case Behave.Runtime.BehaveResult.Failure: {
 							// A failing decorator skips its child but reports Success. The
@@ -270,7 +264,6 @@ public partial class BTBehaviourLibraryByrdsC0T9 : Behave.Runtime.Tree {
 							// this to Failure would abort the parent sequence whenever the guard
 							// does not hold.
 							Reset1(agent, sender, data); return Behave.Runtime.BehaveResult.Success;
-							break;
 						}
 						default: {
 							// While the decorator itself reports Running, the child is still
@@ -295,7 +288,7 @@ public partial class BTBehaviourLibraryByrdsC0T9 : Behave.Runtime.Tree {
 		void Reset1(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data) {
 			if (!rst1) { return; }
 			init1 = true;
-			sender.ResetAgent(agent, (int) 15, sender, (string) string.Empty, 0f, data);
+			sender.ResetAgent(agent, 15, sender, string.Empty, 0f, data);
 			Reset2( agent, sender, data);
 			rst1 = false;
 
@@ -314,8 +307,6 @@ public partial class BTBehaviourLibraryByrdsC0T9 : Behave.Runtime.Tree {
 								case Behave.Runtime.BehaveResult.Failure: Reset2( agent, sender, data); return Behave.Runtime.BehaveResult.Failure;
 									default: return Behave.Runtime.BehaveResult.Running;
 							}
-
-							break;
 						}
 						case 1: {
 							switch (Tick11(agent, sender, data)) {
@@ -323,8 +314,6 @@ public partial class BTBehaviourLibraryByrdsC0T9 : Behave.Runtime.Tree {
 								case Behave.Runtime.BehaveResult.Failure: Reset2( agent, sender, data); return Behave.Runtime.BehaveResult.Failure;
 									default: return Behave.Runtime.BehaveResult.Running;
 							}
-
-							break;
 						}
 
 					}
@@ -356,7 +345,7 @@ public partial class BTBehaviourLibraryByrdsC0T9 : Behave.Runtime.Tree {
 					SetActiveComponent(3);
 					// The 10f value goes to both TickAgent and ResetAgent for id 16. If it is
 					// changed in one call, it must be changed in the other.
-					Behave.Runtime.BehaveResult result = sender.TickAgent(agent, (int) 16, init3, sender, (string) string.Empty, 10f, data);
+					Behave.Runtime.BehaveResult result = sender.TickAgent(agent, 16, init3, sender, string.Empty, 10f, data);
 					sender.LastTickedDecorator = 16;
 					switch (result) {
 						case Behave.Runtime.BehaveResult.Success: {
@@ -365,14 +354,11 @@ public partial class BTBehaviourLibraryByrdsC0T9 : Behave.Runtime.Tree {
 								case Behave.Runtime.BehaveResult.Failure: Reset3(agent, sender, data); return Behave.Runtime.BehaveResult.Failure;
 								default: init3 = false; return Behave.Runtime.BehaveResult.Running;
 							}
-
-							break;
 						}
 						case Behave.Runtime.BehaveResult.Failure: {
 							// Guard failure means the subtree is skipped and Success is reported
 							// upward, so Tick2 continues with Tick11.
 							Reset3(agent, sender, data); return Behave.Runtime.BehaveResult.Success;
-							break;
 						}
 						default: {
 							// The decorator is still Running, but the child keeps being ticked. A
@@ -396,7 +382,7 @@ public partial class BTBehaviourLibraryByrdsC0T9 : Behave.Runtime.Tree {
 		void Reset3(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data) {
 			if (!rst3) { return; }
 			init3 = true;
-			sender.ResetAgent(agent, (int) 16, sender, (string) string.Empty, 10f, data);
+			sender.ResetAgent(agent, 16, sender, string.Empty, 10f, data);
 			Reset4( agent, sender, data);
 			rst3 = false;
 
@@ -419,8 +405,6 @@ public partial class BTBehaviourLibraryByrdsC0T9 : Behave.Runtime.Tree {
 								case Behave.Runtime.BehaveResult.Failure: Reset4( agent, sender, data); return Behave.Runtime.BehaveResult.Failure;
 									default: return Behave.Runtime.BehaveResult.Running;
 							}
-
-							break;
 						}
 						case 1: {
 							switch (Tick7(agent, sender, data)) {
@@ -428,8 +412,6 @@ public partial class BTBehaviourLibraryByrdsC0T9 : Behave.Runtime.Tree {
 								case Behave.Runtime.BehaveResult.Failure: Reset4( agent, sender, data); return Behave.Runtime.BehaveResult.Failure;
 									default: return Behave.Runtime.BehaveResult.Running;
 							}
-
-							break;
 						}
 						case 2: {
 							switch (Tick9(agent, sender, data)) {
@@ -437,8 +419,6 @@ public partial class BTBehaviourLibraryByrdsC0T9 : Behave.Runtime.Tree {
 								case Behave.Runtime.BehaveResult.Failure: Reset4( agent, sender, data); return Behave.Runtime.BehaveResult.Failure;
 									default: return Behave.Runtime.BehaveResult.Running;
 							}
-
-							break;
 						}
 
 					}
@@ -468,7 +448,7 @@ public partial class BTBehaviourLibraryByrdsC0T9 : Behave.Runtime.Tree {
 		Behave.Runtime.BehaveResult Tick5(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data) {
 					rst5 = true;
 					SetActiveComponent(5);
-					Behave.Runtime.BehaveResult result = sender.TickAgent(agent, (int) 19, init5, sender, (string) string.Empty, 0f, data);
+					Behave.Runtime.BehaveResult result = sender.TickAgent(agent, 19, init5, sender, string.Empty, 0f, data);
 					sender.LastTickedDecorator = 19;
 					switch (result) {
 						case Behave.Runtime.BehaveResult.Success: {
@@ -477,14 +457,11 @@ public partial class BTBehaviourLibraryByrdsC0T9 : Behave.Runtime.Tree {
 								case Behave.Runtime.BehaveResult.Failure: Reset5(agent, sender, data); return Behave.Runtime.BehaveResult.Failure;
 								default: init5 = false; return Behave.Runtime.BehaveResult.Running;
 							}
-
-							break;
 						}
 						case Behave.Runtime.BehaveResult.Failure: {
 							// Guard failure skips the animation step; the sequence in Tick4 still
 							// advances.
 							Reset5(agent, sender, data); return Behave.Runtime.BehaveResult.Success;
-							break;
 						}
 						default: {
 							// The child runs even while the guard is Running. Only the child is
@@ -507,7 +484,7 @@ public partial class BTBehaviourLibraryByrdsC0T9 : Behave.Runtime.Tree {
 		void Reset5(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data) {
 			if (!rst5) { return; }
 			init5 = true;
-			sender.ResetAgent(agent, (int) 19, sender, (string) string.Empty, 0f, data);
+			sender.ResetAgent(agent, 19, sender, string.Empty, 0f, data);
 			Reset6( agent, sender, data);
 			rst5 = false;
 
@@ -553,7 +530,7 @@ public partial class BTBehaviourLibraryByrdsC0T9 : Behave.Runtime.Tree {
 		Behave.Runtime.BehaveResult Tick7(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data) {
 					rst7 = true;
 					SetActiveComponent(7);
-					Behave.Runtime.BehaveResult result = sender.TickAgent(agent, (int) 20, init7, sender, (string) string.Empty, 0f, data);
+					Behave.Runtime.BehaveResult result = sender.TickAgent(agent, 20, init7, sender, string.Empty, 0f, data);
 					sender.LastTickedDecorator = 20;
 					switch (result) {
 						case Behave.Runtime.BehaveResult.Success: {
@@ -562,13 +539,10 @@ public partial class BTBehaviourLibraryByrdsC0T9 : Behave.Runtime.Tree {
 								case Behave.Runtime.BehaveResult.Failure: Reset7(agent, sender, data); return Behave.Runtime.BehaveResult.Failure;
 								default: init7 = false; return Behave.Runtime.BehaveResult.Running;
 							}
-
-							break;
 						}
 						case Behave.Runtime.BehaveResult.Failure: {
 							// Guard failure skips walking and reports Success upward.
 							Reset7(agent, sender, data); return Behave.Runtime.BehaveResult.Success;
-							break;
 						}
 						default: {
 							// The walking reference keeps ticking while the guard is Running. It
@@ -592,7 +566,7 @@ public partial class BTBehaviourLibraryByrdsC0T9 : Behave.Runtime.Tree {
 		void Reset7(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data) {
 			if (!rst7) { return; }
 			init7 = true;
-			sender.ResetAgent(agent, (int) 20, sender, (string) string.Empty, 0f, data);
+			sender.ResetAgent(agent, 20, sender, string.Empty, 0f, data);
 			Reset8( agent, sender, data);
 			rst7 = false;
 
@@ -637,7 +611,7 @@ public partial class BTBehaviourLibraryByrdsC0T9 : Behave.Runtime.Tree {
 					rst9 = true;
 					SetActiveComponent(9);
 					// This node and Reset9 must agree on the 0.1f argument.
-					Behave.Runtime.BehaveResult result = sender.TickAgent(agent, (int) 22, init9, sender, (string) string.Empty, 0.1f, data);
+					Behave.Runtime.BehaveResult result = sender.TickAgent(agent, 22, init9, sender, string.Empty, 0.1f, data);
 					sender.LastTickedDecorator = 22;
 					switch (result) {
 						case Behave.Runtime.BehaveResult.Success: {
@@ -646,14 +620,11 @@ public partial class BTBehaviourLibraryByrdsC0T9 : Behave.Runtime.Tree {
 								case Behave.Runtime.BehaveResult.Failure: Reset9(agent, sender, data); return Behave.Runtime.BehaveResult.Failure;
 								default: init9 = false; return Behave.Runtime.BehaveResult.Running;
 							}
-
-							break;
 						}
 						case Behave.Runtime.BehaveResult.Failure: {
 							// Guard failure skips the action and counts as Success, so the Tick4
 							// sequence can complete.
 							Reset9(agent, sender, data); return Behave.Runtime.BehaveResult.Success;
-							break;
 						}
 						default: {
 							// The action keeps ticking while the decorator is Running; a finished
@@ -676,7 +647,7 @@ public partial class BTBehaviourLibraryByrdsC0T9 : Behave.Runtime.Tree {
 		void Reset9(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data) {
 			if (!rst9) { return; }
 			init9 = true;
-			sender.ResetAgent(agent, (int) 22, sender, (string) string.Empty, 0.1f, data);
+			sender.ResetAgent(agent, 22, sender, string.Empty, 0.1f, data);
 			Reset10( agent, sender, data);
 			rst9 = false;
 
@@ -689,7 +660,7 @@ public partial class BTBehaviourLibraryByrdsC0T9 : Behave.Runtime.Tree {
 		Behave.Runtime.BehaveResult Tick10(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data) {
 					rst10 = true;
 					SetActiveComponent(10);
-					Behave.Runtime.BehaveResult result = sender.TickAgent(agent, (int) 11, init10, sender, (string) string.Empty, 0f, data);
+					Behave.Runtime.BehaveResult result = sender.TickAgent(agent, 11, init10, sender, string.Empty, 0f, data);
 					// Actions record LastTickedAction, whereas decorators record
 					// LastTickedDecorator.
 					sender.LastTickedAction = 11;
@@ -713,7 +684,7 @@ public partial class BTBehaviourLibraryByrdsC0T9 : Behave.Runtime.Tree {
 		void Reset10(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data) {
 			if (!rst10) { return; }
 			init10 = true;
-			sender.ResetAgent(agent, (int) 11, sender, (string) string.Empty, 0f, data);
+			sender.ResetAgent(agent, 11, sender, string.Empty, 0f, data);
 			rst10 = false;
 
 		}
@@ -725,7 +696,7 @@ public partial class BTBehaviourLibraryByrdsC0T9 : Behave.Runtime.Tree {
 		Behave.Runtime.BehaveResult Tick11(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data) {
 					rst11 = true;
 					SetActiveComponent(11);
-					Behave.Runtime.BehaveResult result = sender.TickAgent(agent, (int) 18, init11, sender, (string) string.Empty, 10f, data);
+					Behave.Runtime.BehaveResult result = sender.TickAgent(agent, 18, init11, sender, string.Empty, 10f, data);
 					sender.LastTickedDecorator = 18;
 					switch (result) {
 						case Behave.Runtime.BehaveResult.Success: {
@@ -734,14 +705,11 @@ public partial class BTBehaviourLibraryByrdsC0T9 : Behave.Runtime.Tree {
 								case Behave.Runtime.BehaveResult.Failure: Reset11(agent, sender, data); return Behave.Runtime.BehaveResult.Failure;
 								default: init11 = false; return Behave.Runtime.BehaveResult.Running;
 							}
-
-							break;
 						}
 						case Behave.Runtime.BehaveResult.Failure: {
 							// Guard failure skips the sequence and reports Success, which ends
 							// Tick2 successfully.
 							Reset11(agent, sender, data); return Behave.Runtime.BehaveResult.Success;
-							break;
 						}
 						default: {
 							// The child sequence runs under a Running guard and is reset when it
@@ -764,7 +732,7 @@ public partial class BTBehaviourLibraryByrdsC0T9 : Behave.Runtime.Tree {
 		void Reset11(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data) {
 			if (!rst11) { return; }
 			init11 = true;
-			sender.ResetAgent(agent, (int) 18, sender, (string) string.Empty, 10f, data);
+			sender.ResetAgent(agent, 18, sender, string.Empty, 10f, data);
 			Reset12( agent, sender, data);
 			rst11 = false;
 
@@ -786,8 +754,6 @@ public partial class BTBehaviourLibraryByrdsC0T9 : Behave.Runtime.Tree {
 								case Behave.Runtime.BehaveResult.Failure: Reset12( agent, sender, data); return Behave.Runtime.BehaveResult.Failure;
 									default: return Behave.Runtime.BehaveResult.Running;
 							}
-
-							break;
 						}
 						case 1: {
 							switch (Tick14(agent, sender, data)) {
@@ -795,8 +761,6 @@ public partial class BTBehaviourLibraryByrdsC0T9 : Behave.Runtime.Tree {
 								case Behave.Runtime.BehaveResult.Failure: Reset12( agent, sender, data); return Behave.Runtime.BehaveResult.Failure;
 									default: return Behave.Runtime.BehaveResult.Running;
 							}
-
-							break;
 						}
 
 					}
@@ -825,7 +789,7 @@ public partial class BTBehaviourLibraryByrdsC0T9 : Behave.Runtime.Tree {
 		Behave.Runtime.BehaveResult Tick13(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data) {
 					rst13 = true;
 					SetActiveComponent(13);
-					Behave.Runtime.BehaveResult result = sender.TickAgent(agent, (int) 11, init13, sender, (string) string.Empty, 0f, data);
+					Behave.Runtime.BehaveResult result = sender.TickAgent(agent, 11, init13, sender, string.Empty, 0f, data);
 					sender.LastTickedAction = 11;
 					switch (result) {
 						// Clearing init13 and then resetting sets it back to true, so the next run
@@ -844,7 +808,7 @@ public partial class BTBehaviourLibraryByrdsC0T9 : Behave.Runtime.Tree {
 		void Reset13(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data) {
 			if (!rst13) { return; }
 			init13 = true;
-			sender.ResetAgent(agent, (int) 11, sender, (string) string.Empty, 0f, data);
+			sender.ResetAgent(agent, 11, sender, string.Empty, 0f, data);
 			rst13 = false;
 
 		}
@@ -856,7 +820,7 @@ public partial class BTBehaviourLibraryByrdsC0T9 : Behave.Runtime.Tree {
 		Behave.Runtime.BehaveResult Tick14(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data) {
 					rst14 = true;
 					SetActiveComponent(14);
-					Behave.Runtime.BehaveResult result = sender.TickAgent(agent, (int) 20, init14, sender, (string) string.Empty, 0f, data);
+					Behave.Runtime.BehaveResult result = sender.TickAgent(agent, 20, init14, sender, string.Empty, 0f, data);
 					sender.LastTickedDecorator = 20;
 					switch (result) {
 						case Behave.Runtime.BehaveResult.Success: {
@@ -865,14 +829,11 @@ public partial class BTBehaviourLibraryByrdsC0T9 : Behave.Runtime.Tree {
 								case Behave.Runtime.BehaveResult.Failure: Reset14(agent, sender, data); return Behave.Runtime.BehaveResult.Failure;
 								default: init14 = false; return Behave.Runtime.BehaveResult.Running;
 							}
-
-							break;
 						}
 						case Behave.Runtime.BehaveResult.Failure: {
 							// Guard failure skips flying and reports Success, which completes the
 							// Tick12 sequence.
 							Reset14(agent, sender, data); return Behave.Runtime.BehaveResult.Success;
-							break;
 						}
 						default: {
 							// FlyingAI keeps ticking while the guard is Running and is reset once
@@ -895,7 +856,7 @@ public partial class BTBehaviourLibraryByrdsC0T9 : Behave.Runtime.Tree {
 		void Reset14(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data) {
 			if (!rst14) { return; }
 			init14 = true;
-			sender.ResetAgent(agent, (int) 20, sender, (string) string.Empty, 0f, data);
+			sender.ResetAgent(agent, 20, sender, string.Empty, 0f, data);
 			Reset15( agent, sender, data);
 			rst14 = false;
 

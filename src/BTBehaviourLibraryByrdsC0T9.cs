@@ -262,7 +262,7 @@ public partial class BTBehaviourLibraryByrdsC0T9 : Tree
 	{
 		get
 		{
-			return (float) 3;
+			return 3;
 		}
 	}
 
@@ -361,7 +361,7 @@ public partial class BTBehaviourLibraryByrdsC0T9 : Tree
 	{
 		get
 		{
-			return (int) 714;
+			return 714;
 		}
 	}
 
@@ -476,14 +476,14 @@ public partial class BTBehaviourLibraryByrdsC0T9 : Tree
 		// context rather than its own.
 		activeContext = (BLBehaviourLibraryByrds.ContextType) sender.ActiveContext;
 		lastTickTime = Resources.Time;
-		BehaveResult _ret = Tick0(agent, sender, data);
+		BehaveResult result = Tick0(agent, sender, data);
 		// Only a finished run (success or failure) triggers the reset; a Running result keeps the
 		// index and reset flags so the next tick resumes the same node.
-		if ((_ret != BehaveResult.Running) && (sender == this))
+		if ((result != BehaveResult.Running) && (sender == this))
 		{
 			Reset(agent, sender, data);
 		}
-		return _ret;
+		return result;
 	}
 
 	/// <summary>
